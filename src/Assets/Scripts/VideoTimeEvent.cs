@@ -11,13 +11,13 @@ public class VideoTimeEvent : MonoBehaviour {
     }
 
     void Start() {
-        StartCoroutine(Delay());
+        StartCoroutine(PlayVideos());
     }
 
     void Update() {
     }
 
-    IEnumerator Delay() {
+    IEnumerator PlayVideos() {
         videoPlayer = GetComponent<VideoPlayer>();
 
         videoPlayer.clip = videoClips[0];
